@@ -130,11 +130,11 @@ namespace COBRA.cobraDataSetTableAdapters {
                     double? param64, 
                     double? param66, 
                     double? param68, 
-                    int? param70, 
-                    int? param72, 
-                    int? param74, 
-                    int? param76, 
-                    int? param78, 
+                    double? param70, 
+                    double? param72, 
+                    double? param74, 
+                    double? param76, 
+                    double? param78, 
                     double? param80, 
                     double? param200, 
                     double? param202, 
@@ -994,7 +994,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             }
             if ((param70.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[175].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[176].Value = ((int)(param70.Value));
+                this.Adapter.UpdateCommand.Parameters[176].Value = ((double)(param70.Value));
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[175].Value = ((object)(1));
@@ -1002,7 +1002,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             }
             if ((param72.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[177].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[178].Value = ((int)(param72.Value));
+                this.Adapter.UpdateCommand.Parameters[178].Value = ((double)(param72.Value));
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[177].Value = ((object)(1));
@@ -1010,7 +1010,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             }
             if ((param74.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[179].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[180].Value = ((int)(param74.Value));
+                this.Adapter.UpdateCommand.Parameters[180].Value = ((double)(param74.Value));
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[179].Value = ((object)(1));
@@ -1018,7 +1018,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             }
             if ((param76.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[181].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[182].Value = ((int)(param76.Value));
+                this.Adapter.UpdateCommand.Parameters[182].Value = ((double)(param76.Value));
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[181].Value = ((object)(1));
@@ -1026,7 +1026,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             }
             if ((param78.HasValue == true)) {
                 this.Adapter.UpdateCommand.Parameters[183].Value = ((object)(0));
-                this.Adapter.UpdateCommand.Parameters[184].Value = ((int)(param78.Value));
+                this.Adapter.UpdateCommand.Parameters[184].Value = ((double)(param78.Value));
             }
             else {
                 this.Adapter.UpdateCommand.Parameters[183].Value = ((object)(1));

@@ -4,7 +4,7 @@ namespace COBRA.cobraDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
-        public virtual int Insert(System.Nullable<long> destindx, System.Nullable<double> BASE_FINAL_PM, System.Nullable<double> CTRL_FINAL_PM, System.Nullable<double> DELTA_FINAL_PM, System.Nullable<double> BASE_FINAL_O3, System.Nullable<double> CTRL_FINAL_O3, System.Nullable<double> DELTA_FINAL_O3, System.Nullable<double> param1, System.Nullable<double> PM_HA_All_Respiratory, System.Nullable<double> param10, System.Nullable<double> param13, System.Nullable<double> PM_Infant_Mortality, System.Nullable<double> PM_Work_Loss_Days, System.Nullable<double> PM_Incidence_Lung_Cancer, System.Nullable<double> PM_Incidence_Hay_Fever_Rhinitis, System.Nullable<double> PM_Incidence_Asthma, System.Nullable<double> PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease, System.Nullable<double> PM_HA_Alzheimers_Disease, System.Nullable<double> PM_HA_Parkinsons_Disease, System.Nullable<double> PM_Incidence_Stroke, System.Nullable<double> PM_Incidence_Out_of_Hospital_Cardiac_Arrest, System.Nullable<double> PM_Asthma_Symptoms_Albuterol_use, System.Nullable<double> PM_HA_Respiratory2, System.Nullable<double> PM_ER_visits_respiratory, System.Nullable<double> PM_ER_visits_All_Cardiac_Outcomes, System.Nullable<double> O3_ER_visits_respiratory, System.Nullable<double> O3_HA_All_Respiratory, System.Nullable<double> O3_Incidence_Hay_Fever_Rhinitis, System.Nullable<double> O3_Incidence_Asthma, System.Nullable<double> O3_Asthma_Symptoms_Chest_Tightness, System.Nullable<double> O3_Asthma_Symptoms_Cough, System.Nullable<double> O3_Asthma_Symptoms_Shortness_of_Breath, System.Nullable<double> O3_Asthma_Symptoms_Wheeze, System.Nullable<double> O3_ER_Visits_Asthma, System.Nullable<double> O3_School_Loss_Days, System.Nullable<double> O3_Mortality_Longterm_exposure, System.Nullable<double> O3_Mortality_Shortterm_exposure, System.Nullable<double> param19, System.Nullable<double> param34, System.Nullable<double> param40, System.Nullable<double> param43, System.Nullable<double> param46, System.Nullable<double> param49, System.Nullable<double> param55, System.Nullable<double> param90, System.Nullable<double> param91, System.Nullable<double> param92, System.Nullable<double> param93, System.Nullable<double> param94, System.Nullable<double> param95, System.Nullable<double> param96, System.Nullable<double> param97, System.Nullable<double> param98, System.Nullable<double> param99, System.Nullable<double> param100, System.Nullable<double> param101, System.Nullable<double> param301, System.Nullable<double> param302, System.Nullable<double> param303, System.Nullable<double> param304, System.Nullable<double> param305, System.Nullable<double> param306, System.Nullable<double> param307, System.Nullable<double> param308, System.Nullable<double> param309, System.Nullable<double> param310, System.Nullable<double> param311, System.Nullable<double> param312, string FIPS, string STATE, string COUNTY) {
+        public virtual int Insert(System.Nullable<long> destindx, System.Nullable<double> BASE_FINAL_PM, System.Nullable<double> CTRL_FINAL_PM, System.Nullable<double> DELTA_FINAL_PM, System.Nullable<double> BASE_FINAL_O3, System.Nullable<double> CTRL_FINAL_O3, System.Nullable<double> DELTA_FINAL_O3, System.Nullable<double> param1, System.Nullable<double> PM_HA_All_Respiratory, System.Nullable<double> PM_Minor_Restricted_Activity_Days, System.Nullable<double> param10, System.Nullable<double> param13, System.Nullable<double> PM_Infant_Mortality, System.Nullable<double> PM_Work_Loss_Days, System.Nullable<double> PM_Incidence_Lung_Cancer, System.Nullable<double> PM_Incidence_Hay_Fever_Rhinitis, System.Nullable<double> PM_Incidence_Asthma, System.Nullable<double> PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease, System.Nullable<double> PM_HA_Alzheimers_Disease, System.Nullable<double> PM_HA_Parkinsons_Disease, System.Nullable<double> PM_Incidence_Stroke, System.Nullable<double> PM_Incidence_Out_of_Hospital_Cardiac_Arrest, System.Nullable<double> PM_Asthma_Symptoms_Albuterol_use, System.Nullable<double> PM_HA_Respiratory2, System.Nullable<double> PM_ER_visits_respiratory, System.Nullable<double> PM_ER_visits_All_Cardiac_Outcomes, System.Nullable<double> O3_ER_visits_respiratory, System.Nullable<double> O3_HA_All_Respiratory, System.Nullable<double> O3_Incidence_Hay_Fever_Rhinitis, System.Nullable<double> O3_Incidence_Asthma, System.Nullable<double> O3_Asthma_Symptoms_Chest_Tightness, System.Nullable<double> O3_Asthma_Symptoms_Cough, System.Nullable<double> O3_Asthma_Symptoms_Shortness_of_Breath, System.Nullable<double> O3_Asthma_Symptoms_Wheeze, System.Nullable<double> O3_ER_Visits_Asthma, System.Nullable<double> O3_School_Loss_Days, System.Nullable<double> O3_Mortality_Longterm_exposure, System.Nullable<double> O3_Mortality_Shortterm_exposure, System.Nullable<double> param19, System.Nullable<double> param34, System.Nullable<double> param40, System.Nullable<double> param43, System.Nullable<double> param46, System.Nullable<double> param49, System.Nullable<double> param55, System.Nullable<double> param90, System.Nullable<double> param91, System.Nullable<double> param92, System.Nullable<double> param93, System.Nullable<double> param94, System.Nullable<double> param95, System.Nullable<double> param96, System.Nullable<double> param97, System.Nullable<double> param98, System.Nullable<double> param99, System.Nullable<double> param100, System.Nullable<double> param101, System.Nullable<double> param301, System.Nullable<double> param302, System.Nullable<double> param303, System.Nullable<double> param304, System.Nullable<double> param305, System.Nullable<double> param306, System.Nullable<double> param307, System.Nullable<double> param308, System.Nullable<double> param309, System.Nullable<double> param310, System.Nullable<double> param311, System.Nullable<double> param312, string FIPS, string STATE, string COUNTY) {
             // destindx is the only 64-bit integer argument and goes to parameter 0; every other
             // numeric argument is a double. A missing value becomes DBNull because a parameter
             // left holding null is not sent as a database null, and because the command object is
@@ -56,7 +56,7 @@ namespace COBRA.cobraDataSetTableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
-            // Parameters 7 to 24 carry the fine-particle outcome estimates, including the ones
+            // Parameters 7 to 25 carry the fine-particle outcome estimates, including the ones
             // passed under numbered param names, and their positions must line up with the
             // matching columns of the results table.
             if ((param1.HasValue == true)) {
@@ -71,384 +71,390 @@ namespace COBRA.cobraDataSetTableAdapters {
             else {
                 this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
-            if ((param10.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[9].Value = ((double)(param10.Value));
+            if ((PM_Minor_Restricted_Activity_Days.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[9].Value = ((double)(PM_Minor_Restricted_Activity_Days.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
-            if ((param13.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[10].Value = ((double)(param13.Value));
+            if ((param10.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[10].Value = ((double)(param10.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
-            if ((PM_Infant_Mortality.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[11].Value = ((double)(PM_Infant_Mortality.Value));
+            if ((param13.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[11].Value = ((double)(param13.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
-            if ((PM_Work_Loss_Days.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[12].Value = ((double)(PM_Work_Loss_Days.Value));
+            if ((PM_Infant_Mortality.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[12].Value = ((double)(PM_Infant_Mortality.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
-            if ((PM_Incidence_Lung_Cancer.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[13].Value = ((double)(PM_Incidence_Lung_Cancer.Value));
+            if ((PM_Work_Loss_Days.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[13].Value = ((double)(PM_Work_Loss_Days.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
-            if ((PM_Incidence_Hay_Fever_Rhinitis.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[14].Value = ((double)(PM_Incidence_Hay_Fever_Rhinitis.Value));
+            if ((PM_Incidence_Lung_Cancer.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[14].Value = ((double)(PM_Incidence_Lung_Cancer.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
-            if ((PM_Incidence_Asthma.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[15].Value = ((double)(PM_Incidence_Asthma.Value));
+            if ((PM_Incidence_Hay_Fever_Rhinitis.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[15].Value = ((double)(PM_Incidence_Hay_Fever_Rhinitis.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
-            if ((PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[16].Value = ((double)(PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease.Value));
+            if ((PM_Incidence_Asthma.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[16].Value = ((double)(PM_Incidence_Asthma.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
-            if ((PM_HA_Alzheimers_Disease.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[17].Value = ((double)(PM_HA_Alzheimers_Disease.Value));
+            if ((PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[17].Value = ((double)(PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
-            if ((PM_HA_Parkinsons_Disease.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[18].Value = ((double)(PM_HA_Parkinsons_Disease.Value));
+            if ((PM_HA_Alzheimers_Disease.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[18].Value = ((double)(PM_HA_Alzheimers_Disease.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
-            if ((PM_Incidence_Stroke.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[19].Value = ((double)(PM_Incidence_Stroke.Value));
+            if ((PM_HA_Parkinsons_Disease.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[19].Value = ((double)(PM_HA_Parkinsons_Disease.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
-            if ((PM_Incidence_Out_of_Hospital_Cardiac_Arrest.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[20].Value = ((double)(PM_Incidence_Out_of_Hospital_Cardiac_Arrest.Value));
+            if ((PM_Incidence_Stroke.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[20].Value = ((double)(PM_Incidence_Stroke.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
-            if ((PM_Asthma_Symptoms_Albuterol_use.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[21].Value = ((double)(PM_Asthma_Symptoms_Albuterol_use.Value));
+            if ((PM_Incidence_Out_of_Hospital_Cardiac_Arrest.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[21].Value = ((double)(PM_Incidence_Out_of_Hospital_Cardiac_Arrest.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
-            if ((PM_HA_Respiratory2.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[22].Value = ((double)(PM_HA_Respiratory2.Value));
+            if ((PM_Asthma_Symptoms_Albuterol_use.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[22].Value = ((double)(PM_Asthma_Symptoms_Albuterol_use.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
-            if ((PM_ER_visits_respiratory.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[23].Value = ((double)(PM_ER_visits_respiratory.Value));
+            if ((PM_HA_Respiratory2.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[23].Value = ((double)(PM_HA_Respiratory2.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
-            if ((PM_ER_visits_All_Cardiac_Outcomes.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[24].Value = ((double)(PM_ER_visits_All_Cardiac_Outcomes.Value));
+            if ((PM_ER_visits_respiratory.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[24].Value = ((double)(PM_ER_visits_respiratory.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
-            // Parameters 25 to 36 carry the ozone outcome estimates, from respiratory emergency
-            // visits through to short-term exposure mortality.
-            if ((O3_ER_visits_respiratory.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[25].Value = ((double)(O3_ER_visits_respiratory.Value));
+            if ((PM_ER_visits_All_Cardiac_Outcomes.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[25].Value = ((double)(PM_ER_visits_All_Cardiac_Outcomes.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
-            if ((O3_HA_All_Respiratory.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[26].Value = ((double)(O3_HA_All_Respiratory.Value));
+            // Parameters 26 to 37 carry the ozone outcome estimates, from respiratory emergency
+            // visits through to short-term exposure mortality.
+            if ((O3_ER_visits_respiratory.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[26].Value = ((double)(O3_ER_visits_respiratory.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
-            if ((O3_Incidence_Hay_Fever_Rhinitis.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[27].Value = ((double)(O3_Incidence_Hay_Fever_Rhinitis.Value));
+            if ((O3_HA_All_Respiratory.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[27].Value = ((double)(O3_HA_All_Respiratory.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
-            if ((O3_Incidence_Asthma.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[28].Value = ((double)(O3_Incidence_Asthma.Value));
+            if ((O3_Incidence_Hay_Fever_Rhinitis.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[28].Value = ((double)(O3_Incidence_Hay_Fever_Rhinitis.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
-            if ((O3_Asthma_Symptoms_Chest_Tightness.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[29].Value = ((double)(O3_Asthma_Symptoms_Chest_Tightness.Value));
+            if ((O3_Incidence_Asthma.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[29].Value = ((double)(O3_Incidence_Asthma.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
-            if ((O3_Asthma_Symptoms_Cough.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[30].Value = ((double)(O3_Asthma_Symptoms_Cough.Value));
+            if ((O3_Asthma_Symptoms_Chest_Tightness.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[30].Value = ((double)(O3_Asthma_Symptoms_Chest_Tightness.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
-            if ((O3_Asthma_Symptoms_Shortness_of_Breath.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[31].Value = ((double)(O3_Asthma_Symptoms_Shortness_of_Breath.Value));
+            if ((O3_Asthma_Symptoms_Cough.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[31].Value = ((double)(O3_Asthma_Symptoms_Cough.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
-            if ((O3_Asthma_Symptoms_Wheeze.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[32].Value = ((double)(O3_Asthma_Symptoms_Wheeze.Value));
+            if ((O3_Asthma_Symptoms_Shortness_of_Breath.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[32].Value = ((double)(O3_Asthma_Symptoms_Shortness_of_Breath.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
-            if ((O3_ER_Visits_Asthma.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[33].Value = ((double)(O3_ER_Visits_Asthma.Value));
+            if ((O3_Asthma_Symptoms_Wheeze.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[33].Value = ((double)(O3_Asthma_Symptoms_Wheeze.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
-            if ((O3_School_Loss_Days.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[34].Value = ((double)(O3_School_Loss_Days.Value));
+            if ((O3_ER_Visits_Asthma.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[34].Value = ((double)(O3_ER_Visits_Asthma.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[34].Value = global::System.DBNull.Value;
             }
-            if ((O3_Mortality_Longterm_exposure.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[35].Value = ((double)(O3_Mortality_Longterm_exposure.Value));
+            if ((O3_School_Loss_Days.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[35].Value = ((double)(O3_School_Loss_Days.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
-            if ((O3_Mortality_Shortterm_exposure.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[36].Value = ((double)(O3_Mortality_Shortterm_exposure.Value));
+            if ((O3_Mortality_Longterm_exposure.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[36].Value = ((double)(O3_Mortality_Longterm_exposure.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[36].Value = global::System.DBNull.Value;
             }
-            // Parameters 37 to 67 are the numbered values; the gaps in their numbering do not
-            // leave gaps in the parameter indexes, which run without a break from 37 to 67.
-            if ((param19.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[37].Value = ((double)(param19.Value));
+            if ((O3_Mortality_Shortterm_exposure.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[37].Value = ((double)(O3_Mortality_Shortterm_exposure.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
-            if ((param34.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[38].Value = ((double)(param34.Value));
+            // Parameters 38 to 68 are the numbered values; the gaps in their numbering do not
+            // leave gaps in the parameter indexes, which run without a break from 38 to 68.
+            if ((param19.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[38].Value = ((double)(param19.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[38].Value = global::System.DBNull.Value;
             }
-            if ((param40.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[39].Value = ((double)(param40.Value));
+            if ((param34.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[39].Value = ((double)(param34.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
-            if ((param43.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[40].Value = ((double)(param43.Value));
+            if ((param40.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[40].Value = ((double)(param40.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[40].Value = global::System.DBNull.Value;
             }
-            if ((param46.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[41].Value = ((double)(param46.Value));
+            if ((param43.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[41].Value = ((double)(param43.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
-            if ((param49.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[42].Value = ((double)(param49.Value));
+            if ((param46.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[42].Value = ((double)(param46.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[42].Value = global::System.DBNull.Value;
             }
-            if ((param55.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[43].Value = ((double)(param55.Value));
+            if ((param49.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[43].Value = ((double)(param49.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
-            if ((param90.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[44].Value = ((double)(param90.Value));
+            if ((param55.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[44].Value = ((double)(param55.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[44].Value = global::System.DBNull.Value;
             }
-            if ((param91.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[45].Value = ((double)(param91.Value));
+            if ((param90.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[45].Value = ((double)(param90.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
-            if ((param92.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[46].Value = ((double)(param92.Value));
+            if ((param91.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[46].Value = ((double)(param91.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[46].Value = global::System.DBNull.Value;
             }
-            if ((param93.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[47].Value = ((double)(param93.Value));
+            if ((param92.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[47].Value = ((double)(param92.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
-            if ((param94.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[48].Value = ((double)(param94.Value));
+            if ((param93.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[48].Value = ((double)(param93.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[48].Value = global::System.DBNull.Value;
             }
-            if ((param95.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[49].Value = ((double)(param95.Value));
+            if ((param94.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[49].Value = ((double)(param94.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[49].Value = global::System.DBNull.Value;
             }
-            if ((param96.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[50].Value = ((double)(param96.Value));
+            if ((param95.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[50].Value = ((double)(param95.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[50].Value = global::System.DBNull.Value;
             }
-            if ((param97.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[51].Value = ((double)(param97.Value));
+            if ((param96.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[51].Value = ((double)(param96.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[51].Value = global::System.DBNull.Value;
             }
-            if ((param98.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[52].Value = ((double)(param98.Value));
+            if ((param97.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[52].Value = ((double)(param97.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[52].Value = global::System.DBNull.Value;
             }
-            if ((param99.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[53].Value = ((double)(param99.Value));
+            if ((param98.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[53].Value = ((double)(param98.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[53].Value = global::System.DBNull.Value;
             }
-            if ((param100.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[54].Value = ((double)(param100.Value));
+            if ((param99.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[54].Value = ((double)(param99.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[54].Value = global::System.DBNull.Value;
             }
-            if ((param101.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[55].Value = ((double)(param101.Value));
+            if ((param100.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[55].Value = ((double)(param100.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[55].Value = global::System.DBNull.Value;
             }
-            if ((param301.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[56].Value = ((double)(param301.Value));
+            if ((param101.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[56].Value = ((double)(param101.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[56].Value = global::System.DBNull.Value;
             }
-            if ((param302.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[57].Value = ((double)(param302.Value));
+            if ((param301.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[57].Value = ((double)(param301.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[57].Value = global::System.DBNull.Value;
             }
-            if ((param303.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[58].Value = ((double)(param303.Value));
+            if ((param302.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[58].Value = ((double)(param302.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[58].Value = global::System.DBNull.Value;
             }
-            if ((param304.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[59].Value = ((double)(param304.Value));
+            if ((param303.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[59].Value = ((double)(param303.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[59].Value = global::System.DBNull.Value;
             }
-            if ((param305.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[60].Value = ((double)(param305.Value));
+            if ((param304.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[60].Value = ((double)(param304.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[60].Value = global::System.DBNull.Value;
             }
-            if ((param306.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[61].Value = ((double)(param306.Value));
+            if ((param305.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[61].Value = ((double)(param305.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[61].Value = global::System.DBNull.Value;
             }
-            if ((param307.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[62].Value = ((double)(param307.Value));
+            if ((param306.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[62].Value = ((double)(param306.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[62].Value = global::System.DBNull.Value;
             }
-            if ((param308.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[63].Value = ((double)(param308.Value));
+            if ((param307.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[63].Value = ((double)(param307.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[63].Value = global::System.DBNull.Value;
             }
-            if ((param309.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[64].Value = ((double)(param309.Value));
+            if ((param308.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[64].Value = ((double)(param308.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[64].Value = global::System.DBNull.Value;
             }
-            if ((param310.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[65].Value = ((double)(param310.Value));
+            if ((param309.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[65].Value = ((double)(param309.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[65].Value = global::System.DBNull.Value;
             }
-            if ((param311.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[66].Value = ((double)(param311.Value));
+            if ((param310.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[66].Value = ((double)(param310.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[66].Value = global::System.DBNull.Value;
             }
-            if ((param312.HasValue == true)) {
-                this.Adapter.InsertCommand.Parameters[67].Value = ((double)(param312.Value));
+            if ((param311.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[67].Value = ((double)(param311.Value));
             }
             else {
                 this.Adapter.InsertCommand.Parameters[67].Value = global::System.DBNull.Value;
             }
-            // The three text columns come last, at indexes 68 to 70. Strings are tested against
+            if ((param312.HasValue == true)) {
+                this.Adapter.InsertCommand.Parameters[68].Value = ((double)(param312.Value));
+            }
+            else {
+                this.Adapter.InsertCommand.Parameters[68].Value = global::System.DBNull.Value;
+            }
+            // The three text columns come last, at indexes 69 to 71. Strings are tested against
             // null rather than for HasValue, and an empty string is stored as an empty string, not
             // as a database null.
             if ((FIPS == null)) {
-                this.Adapter.InsertCommand.Parameters[68].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.InsertCommand.Parameters[68].Value = ((string)(FIPS));
-            }
-            if ((STATE == null)) {
                 this.Adapter.InsertCommand.Parameters[69].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.InsertCommand.Parameters[69].Value = ((string)(STATE));
+                this.Adapter.InsertCommand.Parameters[69].Value = ((string)(FIPS));
             }
-            if ((COUNTY == null)) {
+            if ((STATE == null)) {
                 this.Adapter.InsertCommand.Parameters[70].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.InsertCommand.Parameters[70].Value = ((string)(COUNTY));
+                this.Adapter.InsertCommand.Parameters[70].Value = ((string)(STATE));
+            }
+            if ((COUNTY == null)) {
+                this.Adapter.InsertCommand.Parameters[71].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.InsertCommand.Parameters[71].Value = ((string)(COUNTY));
             }
             // The connection is left as it was found: it is opened here only if not already open,
             // and closed afterwards only if it was closed before the call, so a caller that opened
