@@ -10,6 +10,157 @@ namespace COBRA.cobraDataSetTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class SYS_ResultsTableAdapter : global::System.ComponentModel.Component {
         
+        private global::System.Data.SQLite.SQLiteDataAdapter _adapter;
+        
+        private global::System.Data.SQLite.SQLiteConnection _connection;
+        
+        /// <summary>
+        ///The columns of SYS_Results after ID, in the order in which Insert, Update and Delete
+        ///index their parameters.
+        ///</summary>
+        private static readonly string[] columnNames = new string[] {
+                "destindx", "BASE_FINAL_PM", "CTRL_FINAL_PM",
+                "DELTA_FINAL_PM", "BASE_FINAL_O3", "CTRL_FINAL_O3",
+                "DELTA_FINAL_O3", "param1", "PM_HA_All_Respiratory",
+                "PM_Minor_Restricted_Activity_Days", "param10", "param13",
+                "PM_Infant_Mortality", "PM_Work_Loss_Days", "PM_Incidence_Lung_Cancer",
+                "PM_Incidence_Hay_Fever_Rhinitis", "PM_Incidence_Asthma", "PM_HA_Cardio_Cerebro_and_Peripheral_Vascular_Disease",
+                "PM_HA_Alzheimers_Disease", "PM_HA_Parkinsons_Disease", "PM_Incidence_Stroke",
+                "PM_Incidence_Out_of_Hospital_Cardiac_Arrest", "PM_Asthma_Symptoms_Albuterol_use", "PM_HA_Respiratory2",
+                "PM_ER_visits_respiratory", "PM_ER_visits_All_Cardiac_Outcomes", "O3_ER_visits_respiratory",
+                "O3_HA_All_Respiratory", "O3_Incidence_Hay_Fever_Rhinitis", "O3_Incidence_Asthma",
+                "O3_Asthma_Symptoms_Chest_Tightness", "O3_Asthma_Symptoms_Cough", "O3_Asthma_Symptoms_Shortness_of_Breath",
+                "O3_Asthma_Symptoms_Wheeze", "O3_ER_Visits_Asthma", "O3_School_Loss_Days",
+                "O3_Mortality_Longterm_exposure", "O3_Mortality_Shortterm_exposure", "param19",
+                "param34", "param40", "param43",
+                "param46", "param49", "param55",
+                "param90", "param91", "param92",
+                "param93", "param94", "param95",
+                "param96", "param97", "param98",
+                "param99", "param100", "param101",
+                "param301", "param302", "param303",
+                "param304", "param305", "param306",
+                "param307", "param308", "param309",
+                "param310", "param311", "param312",
+                "FIPS", "STATE", "COUNTY"};
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected internal global::System.Data.SQLite.SQLiteDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        internal global::System.Data.SQLite.SQLiteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SQLite.SQLiteDataAdapter();
+            string columns = "";
+            string values = "";
+            string set = "";
+            string where = "([ID] = @Original_ID)";
+            for (int i = 0; (i < columnNames.Length); i = (i + 1)) {
+                string column = columnNames[i];
+                string separator = ((i == 0) ? "" : ", ");
+                columns = (columns + separator + "[" + column + "]");
+                values = (values + separator + "@" + column);
+                set = (set + separator + "[" + column + "] = @" + column);
+                where = (where + " AND ((@IsNull_" + column + " = 1 AND [" + column + "] IS NULL) OR ([" + column + "] = @Original_" + column + "))");
+            }
+            this._adapter.DeleteCommand = this.CreateCommand("DELETE FROM [main].[sqlite_default_schema].[SYS_Results] WHERE (" + where + ")");
+            SYS_ResultsTableAdapter.AddOriginalParameters(this._adapter.DeleteCommand);
+            this._adapter.InsertCommand = this.CreateCommand("INSERT INTO [main].[sqlite_default_schema].[SYS_Results] (" + columns + ") VALUES (" + values + ")");
+            SYS_ResultsTableAdapter.AddCurrentParameters(this._adapter.InsertCommand);
+            this._adapter.UpdateCommand = this.CreateCommand("UPDATE [main].[sqlite_default_schema].[SYS_Results] SET " + set + " WHERE (" + where + ")");
+            SYS_ResultsTableAdapter.AddCurrentParameters(this._adapter.UpdateCommand);
+            SYS_ResultsTableAdapter.AddOriginalParameters(this._adapter.UpdateCommand);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private global::System.Data.SQLite.SQLiteCommand CreateCommand(string commandText) {
+            global::System.Data.SQLite.SQLiteCommand command = new global::System.Data.SQLite.SQLiteCommand();
+            command.Connection = this.Connection;
+            command.CommandText = commandText;
+            command.CommandType = global::System.Data.CommandType.Text;
+            return command;
+        }
+        
+        /// <summary>
+        ///Adds a parameter for the value to write in each column: @destindx to @COUNTY.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private static void AddCurrentParameters(global::System.Data.SQLite.SQLiteCommand command) {
+            for (int i = 0; (i < columnNames.Length); i = (i + 1)) {
+                command.Parameters.Add(SYS_ResultsTableAdapter.CreateParameter("@" + columnNames[i], SYS_ResultsTableAdapter.GetDbType(columnNames[i]), columnNames[i], global::System.Data.DataRowVersion.Current, false));
+            }
+        }
+        
+        /// <summary>
+        ///Adds @Original_ID, then for each column its @IsNull_ flag and its @Original_ value.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private static void AddOriginalParameters(global::System.Data.SQLite.SQLiteCommand command) {
+            command.Parameters.Add(SYS_ResultsTableAdapter.CreateParameter("@Original_ID", global::System.Data.DbType.Int64, "ID", global::System.Data.DataRowVersion.Original, false));
+            for (int i = 0; (i < columnNames.Length); i = (i + 1)) {
+                command.Parameters.Add(SYS_ResultsTableAdapter.CreateParameter("@IsNull_" + columnNames[i], global::System.Data.DbType.Int32, columnNames[i], global::System.Data.DataRowVersion.Original, true));
+                command.Parameters.Add(SYS_ResultsTableAdapter.CreateParameter("@Original_" + columnNames[i], SYS_ResultsTableAdapter.GetDbType(columnNames[i]), columnNames[i], global::System.Data.DataRowVersion.Original, false));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private static global::System.Data.SQLite.SQLiteParameter CreateParameter(string parameterName, global::System.Data.DbType dbType, string sourceColumn, global::System.Data.DataRowVersion sourceVersion, bool sourceColumnNullMapping) {
+            global::System.Data.SQLite.SQLiteParameter sqliteParameter = new global::System.Data.SQLite.SQLiteParameter();
+            sqliteParameter.ParameterName = parameterName;
+            sqliteParameter.DbType = dbType;
+            sqliteParameter.SourceColumn = sourceColumn;
+            sqliteParameter.SourceVersion = sourceVersion;
+            sqliteParameter.SourceColumnNullMapping = sourceColumnNullMapping;
+            return sqliteParameter;
+        }
+        
+        /// <summary>
+        ///destindx is INTEGER, FIPS, STATE and COUNTY are TEXT, and every other column is REAL.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private static global::System.Data.DbType GetDbType(string column) {
+            if ((column == "destindx")) {
+                return global::System.Data.DbType.Int64;
+            }
+            if (((column == "FIPS") 
+                        || ((column == "STATE") 
+                        || (column == "COUNTY")))) {
+                return global::System.Data.DbType.String;
+            }
+            return global::System.Data.DbType.Double;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::System.Data.SQLite.SQLiteConnection();
+            this._connection.ConnectionString = global::COBRA.Properties.Settings.Default.cobraConnectionString;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
