@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.IO;
-using System.Linq;
 using COBRA.cobraDataSetTableAdapters;
 
 if (!File.Exists("cobra.db"))
