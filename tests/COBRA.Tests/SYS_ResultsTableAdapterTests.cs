@@ -117,7 +117,8 @@ namespace COBRA.Tests
         public void DeleteByValuesMatchesNullOriginalsAndNotStaleOnes()
         {
             object[] row = ResultRow(0);
-            row[69] = null;
+            row[34] = null; // O3_ER_Visits_Asthma
+            row[69] = null; // FIPS
             Insert(row);
             long id = (long)RowInFile()[0];
 
